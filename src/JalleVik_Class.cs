@@ -1,7 +1,6 @@
 namespace JalleVik
 {
     using System.Drawing;
-    using JalleVik;
 
      /// <summary>
      /// Each getter returns whatever Library's resource lookup gives, so a resource missing from
