@@ -2,7 +2,6 @@ namespace JalleVik.Example
 {
     using System;
     using System.Drawing;
-    using JalleVik;
 
      public class Program
      {

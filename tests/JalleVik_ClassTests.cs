@@ -1,7 +1,6 @@
 namespace JalleVik.Tests
 {
     using System.Drawing;
-    using JalleVik;
     using Xunit;
 
      public class JalleVik_ClassTests
